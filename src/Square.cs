@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Square : MonoBehaviour {
+	public int col, row;
+	public Item item;
+}
